@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel;
+using System.ServiceModel.Activation;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace SilverlightDemo.Web
+{
+    [ServiceContract(Namespace = "")]
+    [AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Allowed)]
+    public class MyService
+    {
+        [OperationContract]
+        public List<UserInfo> DoWork(int pageindex, int pagesize)
+        {
+            return GetAllData(pageindex, pagesize);
+        }
+
+        [OperationContract]
+        public List<UserInfo> searchdata(int pageindex, int pagesize, string checkcondition, string parameter)//多条件搜索
+        { 
+            MyDataDataContext db = new MyDataDataContext();
+            int page = (pageindex - 1) * pagesize;
+            int num = 0;
+            string description = "";
+            switch (checkcondition)
+            { 
+                case "name":
+                    description = "select top " + pagesize + " * from UserInfo where UserName = {0} and UserNum not in (select top " + page + " UserNum from UserInfo order by UserNum asc) order by UserNum asc";
+                    break;
+                case "id":
+                    {
+                        num = Convert.ToInt32(parameter);
+                        description = "select top " + pagesize + " * from UserInfo where UserNum = " + num + " and UserNum not in (select top " + page + " UserNum from UserInfo order by UserNum asc) order by UserNum asc";
+                    }
+                    break;
+                case "mail":
+                    description = "select top " + pagesize + " * from UserInfo where UserMail = {0} and UserNum not in (select top " + page + " UserNum from UserInfo order by UserNum asc) order by UserNum asc";
+                    break;
+            }
+            var query = db.ExecuteQuery<UserInfo>(description, parameter);
+
+            return query.ToList();
+        }
+
+        [OperationContract]
+        public List<UserInfo> deletedata(int pageindex, int pagesize, string checkcondition, string parameter)//删除数据
+        {
+            MyDataDataContext db = new MyDataDataContext();
+            int num = 0;
+            string description = "";
+            switch (checkcondition)
+            {
+                case "name":
+                    description = "delete from UserInfo where UserName = {0}";
+                    break;
+                case "id":
+                    {
+                        num = Convert.ToInt32(parameter);
+                        description = "delete from UserInfo where UserNum = '" + num + "'";
+                    }
+                    break;
+                case "mail":
+                    description = "delete from UserInfo where UserMail = {0}";
+                    break;
+            }
+            int i = db.ExecuteCommand(description, parameter);
+
+            return GetAllData(pageindex, pagesize);
+        }
+
+        [OperationContract]
+        public List<UserInfo> updatedata(int pageindex, int pagesize, string parameter1, string parameter2,int parameter3)//修改数据
+        {
+            MyDataDataContext db = new MyDataDataContext();
+            string description ="update UserInfo Set UserName = {0},UserMail={1} where UserNum={2}";
+            int i = db.ExecuteCommand(description, parameter1, parameter2, parameter3);
+
+            return GetAllData(pageindex, pagesize);
+        }
+
+        [OperationContract]
+        public List<UserInfo> insertdata(int pageindex, int pagesize, string parameter1, string parameter2)//插入数据
+        {
+            MyDataDataContext db = new MyDataDataContext();
+            string description = "";
+            description = "insert into UserInfo values({0},{1})";
+            int i = db.ExecuteCommand(description, parameter1, parameter2);
+
+            return GetAllData(pageindex, pagesize);
+        }
+
+        public List<UserInfo> GetAllData(int pageindex, int pagesize)
+        {
+            MyDataDataContext db = new MyDataDataContext();
+            int page = (pageindex - 1) * pagesize;
+            string description = "select top " + pagesize + " * from UserInfo where UserNum not in (select top " + page + " UserNum from UserInfo order by UserNum asc) order by UserNum asc";
+            var query = db.ExecuteQuery<UserInfo>(description);
+            return query.ToList();
+        }
+    }
+}
