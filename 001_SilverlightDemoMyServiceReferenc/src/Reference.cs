@@ -6,27 +6,27 @@ namespace SilverlightDemo.MyServiceReference {
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:MyService/DoWork", ReplyAction="urn:MyService/DoWorkResponse")]
         System.IAsyncResult BeginDoWork(int pageindex, int pagesize, System.AsyncCallback callback, object asyncState);
         
-        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> EndDoWork(System.IAsyncResult result);
+        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> EndDoWork(System.IAsyncResult result);
 
 [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:MyService/searchdata", ReplyAction="urn:MyService/searchdataResponse")]
         System.IAsyncResult Beginsearchdata(int pageindex, int pagesize, string checkcondition, string parameter, System.AsyncCallback callback, object asyncState);
         
-        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> Endsearchdata(System.IAsyncResult result);
+        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> Endsearchdata(System.IAsyncResult result);
 
 [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:MyService/deletedata", ReplyAction="urn:MyService/deletedataResponse")]
         System.IAsyncResult Begindeletedata(int pageindex, int pagesize, string checkcondition, string parameter, System.AsyncCallback callback, object asyncState);
         
-        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> Enddeletedata(System.IAsyncResult result);
+        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> Enddeletedata(System.IAsyncResult result);
 
 [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:MyService/updatedata", ReplyAction="urn:MyService/updatedataResponse")]
         System.IAsyncResult Beginupdatedata(int pageindex, int pagesize, string parameter1, string parameter2, int parameter3, System.AsyncCallback callback, object asyncState);
         
-        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> Endupdatedata(System.IAsyncResult result);
+        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> Endupdatedata(System.IAsyncResult result);
 
 [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:MyService/insertdata", ReplyAction="urn:MyService/insertdataResponse")]
         System.IAsyncResult Begininsertdata(int pageindex, int pagesize, string parameter1, string parameter2, System.AsyncCallback callback, object asyncState);
         
-        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> Endinsertdata(System.IAsyncResult result);
+        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> Endinsertdata(System.IAsyncResult result);
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -108,7 +108,7 @@ public event System.EventHandler<DoWorkCompletedEventArgs> DoWorkCompleted;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> SilverlightDemo.MyServiceReference.MyService.EndDoWork(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> SilverlightDemo.MyServiceReference.MyService.EndDoWork(System.IAsyncResult result) {
             return base.Channel.EndDoWork(result);
         }
         
@@ -119,7 +119,7 @@ public event System.EventHandler<DoWorkCompletedEventArgs> DoWorkCompleted;
         }
         
         private object[] OnEndDoWork(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> retVal = ((SilverlightDemo.MyServiceReference.MyService)(this)).EndDoWork(result);
+            System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> retVal = ((SilverlightDemo.MyServiceReference.MyService)(this)).EndDoWork(result);
             return new object[] {
                     retVal};
         }
@@ -156,7 +156,7 @@ public event System.EventHandler<DoWorkCompletedEventArgs> DoWorkCompleted;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> SilverlightDemo.MyServiceReference.MyService.Endsearchdata(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> SilverlightDemo.MyServiceReference.MyService.Endsearchdata(System.IAsyncResult result) {
             return base.Channel.Endsearchdata(result);
         }
         
@@ -169,7 +169,7 @@ public event System.EventHandler<DoWorkCompletedEventArgs> DoWorkCompleted;
         }
 
 private object[] OnEndsearchdata(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> retVal = ((SilverlightDemo.MyServiceReference.MyService)(this)).Endsearchdata(result);
+            System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> retVal = ((SilverlightDemo.MyServiceReference.MyService)(this)).Endsearchdata(result);
             return new object[] {
                     retVal};
         }
@@ -208,7 +208,7 @@ private object[] OnEndsearchdata(System.IAsyncResult result) {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> SilverlightDemo.MyServiceReference.MyService.Enddeletedata(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> SilverlightDemo.MyServiceReference.MyService.Enddeletedata(System.IAsyncResult result) {
             return base.Channel.Enddeletedata(result);
         }
         
@@ -221,7 +221,7 @@ private object[] OnEndsearchdata(System.IAsyncResult result) {
         }
         
         private object[] OnEnddeletedata(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> retVal = ((SilverlightDemo.MyServiceReference.MyService)(this)).Enddeletedata(result);
+            System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> retVal = ((SilverlightDemo.MyServiceReference.MyService)(this)).Enddeletedata(result);
             return new object[] {
                     retVal};
         }
@@ -260,7 +260,7 @@ private object[] OnEndsearchdata(System.IAsyncResult result) {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> SilverlightDemo.MyServiceReference.MyService.Endupdatedata(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> SilverlightDemo.MyServiceReference.MyService.Endupdatedata(System.IAsyncResult result) {
             return base.Channel.Endupdatedata(result);
         }
         
@@ -274,7 +274,7 @@ private object[] OnEndsearchdata(System.IAsyncResult result) {
         }
         
         private object[] OnEndupdatedata(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> retVal = ((SilverlightDemo.MyServiceReference.MyService)(this)).Endupdatedata(result);
+            System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> retVal = ((SilverlightDemo.MyServiceReference.MyService)(this)).Endupdatedata(result);
             return new object[] {
                     retVal};
         }
@@ -314,7 +314,7 @@ private object[] OnEndsearchdata(System.IAsyncResult result) {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> SilverlightDemo.MyServiceReference.MyService.Endinsertdata(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> SilverlightDemo.MyServiceReference.MyService.Endinsertdata(System.IAsyncResult result) {
             return base.Channel.Endinsertdata(result);
         }
         
@@ -327,7 +327,7 @@ private object[] OnEndsearchdata(System.IAsyncResult result) {
         }
         
         private object[] OnEndinsertdata(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> retVal = ((SilverlightDemo.MyServiceReference.MyService)(this)).Endinsertdata(result);
+            System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> retVal = ((SilverlightDemo.MyServiceReference.MyService)(this)).Endinsertdata(result);
             return new object[] {
                     retVal};
         }
@@ -443,9 +443,9 @@ private object[] OnEndsearchdata(System.IAsyncResult result) {
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> EndDoWork(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> EndDoWork(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> _result = ((System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo>)(base.EndInvoke("DoWork", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> _result = ((System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo>)(base.EndInvoke("DoWork", _args, result)));
                 return _result;
             }
 
@@ -459,9 +459,9 @@ public System.IAsyncResult Beginsearchdata(int pageindex, int pagesize, string c
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> Endsearchdata(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> Endsearchdata(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> _result = ((System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo>)(base.EndInvoke("searchdata", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> _result = ((System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo>)(base.EndInvoke("searchdata", _args, result)));
                 return _result;
             }
             
@@ -475,9 +475,9 @@ public System.IAsyncResult Beginsearchdata(int pageindex, int pagesize, string c
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> Enddeletedata(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> Enddeletedata(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> _result = ((System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo>)(base.EndInvoke("deletedata", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> _result = ((System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo>)(base.EndInvoke("deletedata", _args, result)));
                 return _result;
             }
             
@@ -492,9 +492,9 @@ public System.IAsyncResult Beginsearchdata(int pageindex, int pagesize, string c
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> Endupdatedata(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> Endupdatedata(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> _result = ((System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo>)(base.EndInvoke("updatedata", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> _result = ((System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo>)(base.EndInvoke("updatedata", _args, result)));
                 return _result;
             }
             
@@ -508,9 +508,9 @@ public System.IAsyncResult Beginsearchdata(int pageindex, int pagesize, string c
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> Endinsertdata(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> Endinsertdata(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> _result = ((System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo>)(base.EndInvoke("insertdata", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo> _result = ((System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.Web.UserInfo>)(base.EndInvoke("insertdata", _args, result)));
                 return _result;
             }
         }
