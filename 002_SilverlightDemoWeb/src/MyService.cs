@@ -28,16 +28,16 @@ namespace SilverlightDemo.Web
             switch (checkcondition)
             { 
                 case "name":
-                    description = "select top " + pagesize + " * from UserInfo where UserName = {0} and UserNum not in (select top " + page + " UserNum from UserInfo order by UserNum asc) order by UserNum asc";
+                    description = "select top " + pagesize + " * from UserInfo where UserName = {0} and UserNum not in (select top " + page + " UserNum from UserInfo where UserName = {0} order by UserNum asc) order by UserNum asc";
                     break;
                 case "id":
                     {
-                        num = Convert.ToInt32(parameter);
-                        description = "select top " + pagesize + " * from UserInfo where UserNum = " + num + " and UserNum not in (select top " + page + " UserNum from UserInfo order by UserNum asc) order by UserNum asc";
+                        int.TryParse(parameter, out num);
+                        description = "select top " + pagesize + " * from UserInfo where UserNum = " + num + " and UserNum not in (select top " + page + " UserNum from UserInfo where UserNum = " + num + " order by UserNum asc) order by UserNum asc";
                     }
                     break;
                 case "mail":
-                    description = "select top " + pagesize + " * from UserInfo where UserMail = {0} and UserNum not in (select top " + page + " UserNum from UserInfo order by UserNum asc) order by UserNum asc";
+                    description = "select top " + pagesize + " * from UserInfo where UserMail = {0} and UserNum not in (select top " + page + " UserNum from UserInfo where UserMail = {0} order by UserNum asc) order by UserNum asc";
                     break;
             }
             var query = db.ExecuteQuery<UserInfo>(description, parameter);
@@ -58,7 +58,7 @@ namespace SilverlightDemo.Web
                     break;
                 case "id":
                     {
-                        num = Convert.ToInt32(parameter);
+                        int.TryParse(parameter, out num);
                         description = "delete from UserInfo where UserNum = '" + num + "'";
                     }
                     break;

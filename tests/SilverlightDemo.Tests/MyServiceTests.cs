@@ -58,12 +58,16 @@ namespace SilverlightDemo.Tests
             Assert.Equal(new[] { "1 ann ann@demo", "3 ann ann@demo" }, Users(service.searchdata(1, 10, "name", "ann")));
             Assert.Equal(new[] { "2 bob bob@demo" }, Users(service.searchdata(1, 10, "id", "2")));
             Assert.Equal(new[] { "2 bob bob@demo" }, Users(service.searchdata(1, 10, "mail", "bob@demo")));
+            Insert("ann");
+            Assert.Equal(new[] { "4 ann ann@demo" }, Users(service.searchdata(2, 2, "name", "ann")));
+            Assert.Empty(service.searchdata(2, 1, "id", "2"));
         }
 
         [Fact]
-        public void SearchdataByIdRejectsANumberThatIsNot()
+        public void SearchdataByIdFindsNoUserForANumberThatIsNot()
         {
-            Assert.Throws<FormatException>(() => service.searchdata(1, 10, "id", "abc"));
+            Insert("ann");
+            Assert.Empty(service.searchdata(1, 10, "id", "abc"));
         }
 
         [Fact]

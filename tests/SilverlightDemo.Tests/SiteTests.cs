@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.ServiceModel;
 using System.Threading;
 using SilverlightDemo.MyServiceReference;
 using Xunit;
@@ -60,10 +59,11 @@ namespace SilverlightDemo.Tests
         }
 
         [Fact]
-        public void ClientGetsAFaultForAnIdThatIsNotANumber()
+        public void ClientFindsNoUserForAnIdThatIsNotANumber()
         {
             var searched = Call<searchdataCompletedEventArgs>(h => client.searchdataCompleted += h, () => client.searchdataAsync(1, 10, "id", "abc"));
-            Assert.IsAssignableFrom<FaultException>(searched.Error);
+            Assert.Null(searched.Error);
+            Assert.Empty(searched.Result);
         }
     }
 }
