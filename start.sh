@@ -9,8 +9,8 @@ trap exit INT TERM
 wait_for() { until (: > "/dev/tcp/127.0.0.1/$1") 2>/dev/null; do sleep 0.2; done; }
 
 dotnet build SilverlightDemo.slnx -v q -nologo
-mono stubs/SqlServer/bin/Debug/net48/SqlServer.exe 1433 002_SilverlightDemoWeb/App_Data/Demo.db 002_SilverlightDemoWeb/App_Data/Demo.sql &
-fastcgi-mono-server4 /applications=/:"$root/002_SilverlightDemoWeb" /socket=tcp:127.0.0.1:9000 &
+mono stubs/SqlServer/bin/Debug/net48/SqlServer.exe 1433 SilverlightDemo.Web/App_Data/Demo.db SilverlightDemo.Web/App_Data/Demo.sql &
+fastcgi-mono-server4 /applications=/:"$root/SilverlightDemo.Web" /socket=tcp:127.0.0.1:9000 &
 wait_for 1433
 wait_for 9000
 nginx -p "$root/" -c nginx.conf -g "daemon off; pid $run/nginx.pid; error_log stderr;" &
