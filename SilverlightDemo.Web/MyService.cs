@@ -22,25 +22,25 @@ namespace SilverlightDemo.Web
         public List<UserInfo> searchdata(int pageindex, int pagesize, string checkcondition, string parameter)//多条件搜索
         { 
             MyDataDataContext db = new MyDataDataContext();
-            int page = (pageindex - 1) * pagesize;
+            int skip = (pageindex - 1) * pagesize;
             int num = 0;
-            string description = "";
+            string sql = "";
             switch (checkcondition)
             { 
                 case "name":
-                    description = "select top " + pagesize + " * from UserInfo where UserName = {0} and UserNum not in (select top " + page + " UserNum from UserInfo where UserName = {0} order by UserNum asc) order by UserNum asc";
+                    sql = "select top " + pagesize + " * from UserInfo where UserName = {0} and UserNum not in (select top " + skip + " UserNum from UserInfo where UserName = {0} order by UserNum asc) order by UserNum asc";
                     break;
                 case "id":
                     {
                         int.TryParse(parameter, out num);
-                        description = "select top " + pagesize + " * from UserInfo where UserNum = " + num + " and UserNum not in (select top " + page + " UserNum from UserInfo where UserNum = " + num + " order by UserNum asc) order by UserNum asc";
+                        sql = "select top " + pagesize + " * from UserInfo where UserNum = " + num + " and UserNum not in (select top " + skip + " UserNum from UserInfo where UserNum = " + num + " order by UserNum asc) order by UserNum asc";
                     }
                     break;
                 case "mail":
-                    description = "select top " + pagesize + " * from UserInfo where UserMail = {0} and UserNum not in (select top " + page + " UserNum from UserInfo where UserMail = {0} order by UserNum asc) order by UserNum asc";
+                    sql = "select top " + pagesize + " * from UserInfo where UserMail = {0} and UserNum not in (select top " + skip + " UserNum from UserInfo where UserMail = {0} order by UserNum asc) order by UserNum asc";
                     break;
             }
-            var query = db.ExecuteQuery<UserInfo>(description, parameter);
+            var query = db.ExecuteQuery<UserInfo>(sql, parameter);
 
             return query.ToList();
         }
@@ -50,23 +50,23 @@ namespace SilverlightDemo.Web
         {
             MyDataDataContext db = new MyDataDataContext();
             int num = 0;
-            string description = "";
+            string sql = "";
             switch (checkcondition)
             {
                 case "name":
-                    description = "delete from UserInfo where UserName = {0}";
+                    sql = "delete from UserInfo where UserName = {0}";
                     break;
                 case "id":
                     {
                         int.TryParse(parameter, out num);
-                        description = "delete from UserInfo where UserNum = '" + num + "'";
+                        sql = "delete from UserInfo where UserNum = '" + num + "'";
                     }
                     break;
                 case "mail":
-                    description = "delete from UserInfo where UserMail = {0}";
+                    sql = "delete from UserInfo where UserMail = {0}";
                     break;
             }
-            int i = db.ExecuteCommand(description, parameter);
+            int i = db.ExecuteCommand(sql, parameter);
 
             return GetAllData(pageindex, pagesize);
         }
@@ -75,8 +75,8 @@ namespace SilverlightDemo.Web
         public List<UserInfo> updatedata(int pageindex, int pagesize, string parameter1, string parameter2,int parameter3)//修改数据
         {
             MyDataDataContext db = new MyDataDataContext();
-            string description ="update UserInfo Set UserName = {0},UserMail={1} where UserNum={2}";
-            int i = db.ExecuteCommand(description, parameter1, parameter2, parameter3);
+            string sql ="update UserInfo Set UserName = {0},UserMail={1} where UserNum={2}";
+            int i = db.ExecuteCommand(sql, parameter1, parameter2, parameter3);
 
             return GetAllData(pageindex, pagesize);
         }
@@ -85,9 +85,9 @@ namespace SilverlightDemo.Web
         public List<UserInfo> insertdata(int pageindex, int pagesize, string parameter1, string parameter2)//插入数据
         {
             MyDataDataContext db = new MyDataDataContext();
-            string description = "";
-            description = "insert into UserInfo values({0},{1})";
-            int i = db.ExecuteCommand(description, parameter1, parameter2);
+            string sql = "";
+            sql = "insert into UserInfo values({0},{1})";
+            int i = db.ExecuteCommand(sql, parameter1, parameter2);
 
             return GetAllData(pageindex, pagesize);
         }
@@ -95,9 +95,9 @@ namespace SilverlightDemo.Web
         public List<UserInfo> GetAllData(int pageindex, int pagesize)
         {
             MyDataDataContext db = new MyDataDataContext();
-            int page = (pageindex - 1) * pagesize;
-            string description = "select top " + pagesize + " * from UserInfo where UserNum not in (select top " + page + " UserNum from UserInfo order by UserNum asc) order by UserNum asc";
-            var query = db.ExecuteQuery<UserInfo>(description);
+            int skip = (pageindex - 1) * pagesize;
+            string sql = "select top " + pagesize + " * from UserInfo where UserNum not in (select top " + skip + " UserNum from UserInfo order by UserNum asc) order by UserNum asc";
+            var query = db.ExecuteQuery<UserInfo>(sql);
             return query.ToList();
         }
     }
