@@ -66,7 +66,7 @@ namespace SilverlightDemo.Web
                     sql = "delete from UserInfo where UserMail = {0}";
                     break;
             }
-            int i = db.ExecuteCommand(sql, parameter);
+            db.ExecuteCommand(sql, parameter);
 
             return GetAllData(pageindex, pagesize);
         }
@@ -76,7 +76,7 @@ namespace SilverlightDemo.Web
         {
             MyDataDataContext db = new MyDataDataContext();
             string sql ="update UserInfo Set UserName = {0},UserMail={1} where UserNum={2}";
-            int i = db.ExecuteCommand(sql, parameter1, parameter2, parameter3);
+            db.ExecuteCommand(sql, parameter1, parameter2, parameter3);
 
             return GetAllData(pageindex, pagesize);
         }
@@ -85,9 +85,8 @@ namespace SilverlightDemo.Web
         public List<UserInfo> insertdata(int pageindex, int pagesize, string parameter1, string parameter2)//插入数据
         {
             MyDataDataContext db = new MyDataDataContext();
-            string sql = "";
-            sql = "insert into UserInfo values({0},{1})";
-            int i = db.ExecuteCommand(sql, parameter1, parameter2);
+            string sql = "insert into UserInfo values({0},{1})";
+            db.ExecuteCommand(sql, parameter1, parameter2);
 
             return GetAllData(pageindex, pagesize);
         }
